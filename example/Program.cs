@@ -113,7 +113,7 @@ namespace Example
             Console.WriteLine("6. Perform a task asynchronously");
             AsyncCallback callback = delegate { };
             VWRequestState request = new VWRequestState();
-            IAsyncResult result = Task.FromResult(true);
+            IAsyncResult result = Task.FromResult(true), passedResult = result;
             Show("BeginPerformTask_Start", callOut.BeginPerformTask_Start(callback, request, ref items), "items", items);
             Show("BeginPerformTask_After_Context", callOut.BeginPerformTask_After_Context(callback, request, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker), "items", items);
             Show("BeginPerformTask_Before_ExecuteService", callOut.BeginPerformTask_Before_ExecuteService(callback, request, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker), "items", items);
@@ -122,7 +122,7 @@ namespace Example
             Show("BeginPerformTask_End", callOut.BeginPerformTask_End(callback, request, ref items), "items", items);
             Show("EndPerformTask_Start", callOut.EndPerformTask_Start(result));
             Show("EndPerformTask_After_Context", callOut.EndPerformTask_After_Context(result, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker), "items", items);
-            Show("EndExecuteService_End", callOut.EndExecuteService_End(ref result), "async result", Kept(result, result));
+            Show("EndExecuteService_End", callOut.EndExecuteService_End(ref result), "async result", Kept(result, passedResult));
             Show("EndPerformTask_After_ExecuteService", callOut.EndPerformTask_After_ExecuteService(result, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker, ref serviceResult), "service result", serviceResult);
             Show("EndPerformTask_End", callOut.EndPerformTask_End(result, ref items, ref ctx, ref sm, ref msg, ref launcher, ref broker, ref serviceResult), "service result", serviceResult);
 
