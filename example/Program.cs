@@ -226,14 +226,15 @@ namespace Example
 
             Console.WriteLine("11. Report an error to the user");
             MethodInfo fill = type.GetMethod("FillMessageObject");
-            fill.Invoke(handler, new object[] { "PerformTask(btnSave, Click)", "ILBO0009", "step failed" });
+            object[] report = { "PerformTask(btnSave, Click)", "ILBO0009", "step failed" };
+            fill.Invoke(handler, report);
             foreach (string[] entry in manager.Messages.Entries)
             {
                 Console.WriteLine("   message: " + string.Join(", ", entry.Select(part => Text(part))));
             }
             int recorded = manager.Messages.Entries.Count;
             HostSession.Close();
-            fill.Invoke(handler, new object[] { "PerformTask(btnSave, Click)", "ILBO0009", "step failed" });
+            fill.Invoke(handler, report);
             Console.WriteLine("   with the session closed: " + (manager.Messages.Entries.Count == recorded ? "nothing added" : "a message added") + ", nothing thrown");
             return 0;
         }
