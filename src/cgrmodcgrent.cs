@@ -43,8 +43,7 @@ namespace ScreenHandlers
                 // but callers catching a specific exception type will only see System.Exception.
                 // Look in InnerException for the first type and stack trace. Every rethrowing
                 // catch in this class follows this pattern.
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
@@ -59,8 +58,7 @@ namespace ScreenHandlers
                 // that failed. The prefix in front names the method in that message.
                 string[] sExp = { "ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
@@ -74,8 +72,7 @@ namespace ScreenHandlers
                 // shows in the session message list.
                 string[] sExp = { "ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
@@ -88,8 +85,7 @@ namespace ScreenHandlers
                 // The screen node is written as its full OuterXml in the message.
                 string[] sExp = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
@@ -104,8 +100,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
@@ -123,8 +118,7 @@ namespace ScreenHandlers
                 // The event name and details are recorded so the message shows which event failed.
                 string[] sExp = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -141,8 +135,7 @@ namespace ScreenHandlers
             {
                 string[] sExp = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         /// <summary>
@@ -159,8 +152,7 @@ namespace ScreenHandlers
             {
                 // Errors here are reported under ILBO0011 and then rethrown.
                 FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -173,8 +165,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -187,8 +178,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -203,8 +193,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -220,8 +209,7 @@ namespace ScreenHandlers
             {
                 string[] sExp = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -238,8 +226,7 @@ namespace ScreenHandlers
             {
                 string[] sExp = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
                 FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -257,8 +244,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -277,8 +263,7 @@ namespace ScreenHandlers
                 // instead of throwing, so a null context value can still be reported.
                 string[] sExp = { "ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" };
                 FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
         public Object GetContextValue(string sContextName)
@@ -292,8 +277,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
-                System.Exception ex = new System.Exception(exx.Message, exx);
-                throw ex;
+                throw new System.Exception(exx.Message, exx);
             }
         }
 
@@ -304,35 +288,35 @@ namespace ScreenHandlers
         /// </summary>
         public bool Constructor_Start(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_Start(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_End(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         public bool Constructor_End(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The InitializeControls, ResetControls and AddViewInfo hooks return nothing. On error
@@ -340,19 +324,19 @@ namespace ScreenHandlers
         /// </summary>
         public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void InitializeControls_Start(ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void InitializeControls_End(ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Error-stage hooks receive the current exception by ref. This one leaves it unchanged, so
@@ -360,49 +344,49 @@ namespace ScreenHandlers
         /// </summary>
         public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         { try { }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref System.Exception exx)
         { try { }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : InitializeControls()", "ILBO0001", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// The ResetControls stages report under ILBO0002, the same number as ResetControls itself.
         /// </summary>
         public void ResetControls_Start(ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void ResetControls_Start(ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void ResetControls_End(ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void ResetControls_End(ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void ResetControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         { try { }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref System.Exception exx)
         { try { }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : ResetControls()", "ILBO0002", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// AddViewInfo stages report under ILBO0003.
         /// </summary>
         public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void AddViewInfo_Start(ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The session manager and context come by ref, so a hook could replace the caller's
@@ -410,27 +394,27 @@ namespace ScreenHandlers
         /// </summary>
         public void AddViewInfo_After_Context(ref Dictionary<string, object>  htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void AddViewInfo_End(ref Dictionary<string, object>  htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
         { try { }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref System.Exception exx)
         { try { }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref System.Exception exx)
         { try { }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : AddViewInfo()", "ILBO0003", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// Returning null from the GetControl stages means this handler supplies no control of its
@@ -438,27 +422,27 @@ namespace ScreenHandlers
         /// </summary>
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref System.Exception exx)
         { try { return null; }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
         { try { return null; }
-        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// The parameters are by ref, so a stage could rewrite the link, item name or instance for
@@ -466,27 +450,27 @@ namespace ScreenHandlers
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         { try { return ""; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref System.Exception exx)
         { try { return ""; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// The count of 1 matches GetDataItemInstances above. If it changes here, keep the other
@@ -494,27 +478,27 @@ namespace ScreenHandlers
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         { try { return 1; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref System.Exception exx)
         { try { return 1; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx1.Message); System.Exception ex = new System.Exception(exx1.Message, exx1); throw ex; } }
+        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// The value arrives by ref. This stage leaves it as is, so the value given by the caller
@@ -522,42 +506,41 @@ namespace ScreenHandlers
         /// </summary>
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
-        /// Here the incoming exception is named ex, so the wrapper is called ex1 to keep the names
-        /// from clashing in one scope.
+        /// The incoming exception arrives by ref as ex and is left as it is.
         /// </summary>
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Returns null, so no global variable is supplied here for any name.
         /// </summary>
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Every PerformTask hook assigns sTargetURL before the try, because an out parameter must
@@ -630,153 +613,153 @@ namespace ScreenHandlers
         /// </summary>
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Every PreProcess stage returns true, so no stage ever stops the sequence.
         /// </summary>
         public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess1_Start(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess1_End(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess1_End(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess1_ErrHdlr(ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_Start(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_End(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_ErrHdlr(ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess2()", "ILBO0012", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_Start(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess1()", "ILBO0011", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_End(ref Dictionary<string, object> htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_End(ref Hashtable htContextItems)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_ErrHdlr(ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PreProcess3()", "ILBO0013", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Returns null for every context name in both the Start and End stages.
         /// </summary>
         public Object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public Object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public Object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public Object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public Object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public Object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref System.Exception ex)
         { try { return null; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The value is concatenated with "" so a null value is written as empty text in the
@@ -784,54 +767,54 @@ namespace ScreenHandlers
         /// </summary>
         public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// GetScreenData stages report under ILBO0016, the same number as GetScreenData.
         /// </summary>
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The GetTaskData stages take no context items, so there is a single overload for each
@@ -839,15 +822,15 @@ namespace ScreenHandlers
         /// </summary>
         public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// An empty display URL from each GetDisplayURL stage means no page is substituted for the
@@ -855,33 +838,33 @@ namespace ScreenHandlers
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         { try { return ""; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDisplayURL_End(ref string sTabName)
         { try { return ""; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception ex)
         { try { return ""; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Returning true lets the service call go ahead.
         /// </summary>
         public bool ExecuteService_Start(ref string sServiceName)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public bool ExecuteService_End(ref string sServiceName)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message); System.Exception ex = new System.Exception(exx.Message, exx); throw ex; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The ExecuteService stages report under ILBO0019.
         /// </summary>
         public bool ExecuteService_ErrHdlr(ref string sServiceName, ref System.Exception ex)
         { try { return true; }
-        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message); System.Exception ex1 = new System.Exception(exx.Message, exx); throw ex1; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
 
         #endregion
