@@ -56,8 +56,7 @@ namespace ScreenHandlers
             {
                 // The parameters are joined into one text so the message list shows the exact call
                 // that failed. The prefix in front names the method in that message.
-                string[] sExp = { "ep_ui_prf : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -70,8 +69,7 @@ namespace ScreenHandlers
             {
                 // sValue is written in full inside the message text, so whatever was being set
                 // shows in the session message list.
-                string[] sExp = { "ep_ui_prf : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -83,8 +81,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 // The screen node is written as its full OuterXml in the message.
-                string[] sExp = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -116,8 +113,7 @@ namespace ScreenHandlers
             catch (System.Exception exx)
             {
                 // The event name and details are recorded so the message shows which event failed.
-                string[] sExp = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -133,8 +129,7 @@ namespace ScreenHandlers
             }
             catch (System.Exception exx)
             {
-                string[] sExp = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -207,15 +202,13 @@ namespace ScreenHandlers
             }
             catch (System.Exception exx)
             {
-                string[] sExp = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
 
         /// <summary>
-        /// The task name is joined with + inside the array, so it ends up in the same piece of text
-        /// as the quotes around it. The output is the same as listing it separately.
+        /// The screen node is passed through untouched for every tab and task name.
         /// </summary>
         public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
         {
@@ -224,8 +217,7 @@ namespace ScreenHandlers
             }
             catch (System.Exception exx)
             {
-                string[] sExp = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -259,10 +251,9 @@ namespace ScreenHandlers
             }
             catch (System.Exception exx)
             {
-                // Concatenating sContextValue with "" turns a null value into an empty string
-                // instead of throwing, so a null context value can still be reported.
-                string[] sExp = { "ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" };
-                FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message);
+                // Concatenating a null sContextValue gives an empty string instead of throwing, so
+                // a null context value can still be reported.
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -450,27 +441,27 @@ namespace ScreenHandlers
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         { try { return ""; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         { try { return ""; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref System.Exception exx)
         { try { return ""; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" }; FillMessageObject(string.Concat(sExp), "ILBO0005", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// The count of 1 matches GetDataItemInstances above. If it changes here, keep the other
@@ -478,27 +469,27 @@ namespace ScreenHandlers
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         { try { return 1; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref System.Exception exx)
         { try { return 1; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref System.Exception exx)
         { try { return 1; }
-        catch (System.Exception exx1) { string[] sExp = { "cgrmodcgrent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0006", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
+        catch (System.Exception exx1) { FillMessageObject("cgrmodcgrent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx1.Message); throw new System.Exception(exx1.Message, exx1); } }
 
         /// <summary>
         /// The value arrives by ref. This stage leaves it as is, so the value given by the caller
@@ -506,30 +497,30 @@ namespace ScreenHandlers
         /// </summary>
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The incoming exception arrives by ref as ex and is left as it is.
         /// </summary>
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Returns null, so no global variable is supplied here for any name.
@@ -549,11 +540,11 @@ namespace ScreenHandlers
         /// </summary>
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         /// <summary>
         /// The context, session manager, message object, launcher and data broker come by ref and
@@ -561,19 +552,19 @@ namespace ScreenHandlers
         /// </summary>
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         /// <summary>
         /// bServiceResult carries the result of the service call. It is left unchanged, and true is
@@ -581,19 +572,19 @@ namespace ScreenHandlers
         /// </summary>
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         /// <summary>
         /// Returning true from the error stage, with the exception left as it is, does not change
@@ -601,11 +592,11 @@ namespace ScreenHandlers
         /// </summary>
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref System.Exception ex)
         { sTargetURL = ""; try { return true; }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0009", exx.Message); return false; } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message); return false; } }
 
         /// <summary>
         /// nodeScreenInfo appears in the message as its full OuterXml, so a large screen node makes
@@ -613,35 +604,35 @@ namespace ScreenHandlers
         /// </summary>
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// Every PreProcess stage returns true, so no stage ever stops the sequence.
@@ -767,54 +758,54 @@ namespace ScreenHandlers
         /// </summary>
         public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_Start(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_End(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void SetContextValue_ErrHdlr(ref string sContextName, ref Object sContextValue, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue + "", ")" }; FillMessageObject(string.Concat(sExp), "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// GetScreenData stages report under ILBO0016, the same number as GetScreenData.
         /// </summary>
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" }; FillMessageObject(string.Concat(sExp), "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// The GetTaskData stages take no context items, so there is a single overload for each
@@ -822,15 +813,15 @@ namespace ScreenHandlers
         /// </summary>
         public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref System.Exception ex)
         { try { }
-        catch (System.Exception exx) { string[] sExp = { "cgrmodcgrent : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" }; FillMessageObject(string.Concat(sExp), "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
+        catch (System.Exception exx) { FillMessageObject("cgrmodcgrent : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message); throw new System.Exception(exx.Message, exx); } }
 
         /// <summary>
         /// An empty display URL from each GetDisplayURL stage means no page is substituted for the
