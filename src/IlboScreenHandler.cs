@@ -2501,7 +2501,7 @@ namespace ScreenHandlers
                 // key is absent, the cast yields null and the next line throws a null reference.
                 // The empty catch absorbs that, so nothing reaches the message list.
                 ISessionManager sessionmanager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage message = (IMessage)sessionmanager.GetMessageObject();
+                IMessage message = sessionmanager.GetMessageObject();
                 // AddMessage receives the error code first and the method description third, which
                 // is the reverse of this method's own parameter order. Keep that order when
                 // editing. The empty string and the trailing "5" are passed through exactly as

@@ -35,10 +35,8 @@ namespace ScreenHandlers
             {
                  try
         {
-                    // default(IControl) is null, so callers receive no control for any ID.
-                    IControl oControl = default(IControl);
-                     
-                    return oControl;
+                    // Callers receive no control (null) for any ID.
+                    return null;
 
                 
         }
@@ -730,8 +728,7 @@ catch (Exception exp)
         try
         {
             
-            IControl oControl = default (IControl);
-            return oControl;
+            return null;
 }
 catch (Exception exp)
 {
@@ -744,8 +741,7 @@ public IControl  GetControl_Start(ref System.Collections.Hashtable htContextItem
     try
     {
         
-        IControl oControl = default (IControl);
-        return oControl;
+        return null;
 }
 catch (Exception exp)
 {
@@ -758,8 +754,7 @@ public IControl  GetControl_End(ref System.Collections.Generic.Dictionary<string
     try
     {
         
-        IControl oControl = default (IControl);
-        return oControl;
+        return null;
 }
 catch (Exception exp)
 {
@@ -772,8 +767,7 @@ public IControl  GetControl_End(ref System.Collections.Hashtable htContextItems,
     try
     {
         
-        IControl oControl = default (IControl);
-        return oControl;
+        return null;
 }
 catch (Exception exp)
 {
@@ -786,8 +780,7 @@ public IControl  GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<st
     try
     {
         
-        IControl oControl = default (IControl);
-        return oControl;
+        return null;
 }
 catch (Exception exp)
 {
@@ -800,8 +793,7 @@ public IControl  GetControl_ErrHdlr(ref System.Collections.Hashtable htContextIt
     try
     {
         
-        IControl oControl = default (IControl);
-        return oControl;
+        return null;
 }
 catch (Exception exp)
 {

@@ -30,9 +30,7 @@ namespace ScreenHandlers
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl retCtrl = null;
-
-                return retCtrl;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -90,9 +88,7 @@ namespace ScreenHandlers
             try
             {
                 // A null variable means this handler supplies no global variable for any name.
-                Ramco.VW.RT.Web.Controls.IGlobalVariable retCtrl1 = null;
-
-                return retCtrl1;
+                return null;
             }
             catch (System.Exception exx)
             {
@@ -123,9 +119,7 @@ namespace ScreenHandlers
             {
                 // One instance is reported for every link and data item, so callers that size
                 // loops or grids from this count treat each item as single-valued.
-                long nInstanceCount = 1;
-
-                return nInstanceCount;
+                return 1;
             }
             catch (System.Exception exx)
             {
@@ -230,8 +224,7 @@ namespace ScreenHandlers
         {
             try
             {
-                string strURL = "";
-                return strURL;
+                return "";
             }
             catch (System.Exception exx)
             {
