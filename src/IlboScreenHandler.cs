@@ -19,7 +19,7 @@ namespace ScreenHandlers
     public class IlboScreenHandler : IILBO, IContext, IIlboCallOut
     {
 
-        #region System Startup Framework
+        #region Control Related
 
         /// <summary>
         /// Answers null for every control ID, so no control is ever supplied from here. Callers
@@ -169,7 +169,7 @@ namespace ScreenHandlers
 
         #endregion
 
-        #region System Startup Framework
+        #region Service Access
 
         public long GetDataItemInstances(string sLinkID, string sDataItemName)
         {
@@ -244,7 +244,7 @@ namespace ScreenHandlers
         }
 
 
-        #region System Startup Framework
+        #region Control Related
 
         /// <summary>
         /// Resets nothing, so controls keep whatever state they already had.

@@ -2183,8 +2183,8 @@ catch (Exception exp)
                     // "SessionManager". When there is no current HttpContext, no session, or no
                     // such entry, the lookup or the cast throws and the empty catch below drops
                     // the message.
-                    ISessionManager session = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                    IMessage iMsg = session.GetMessageObject();
+                    ISessionManager sessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                    IMessage iMsg = sessionManager.GetMessageObject();
                     // The ILBO code goes in as the message number and the method description as
                     // its source. The "5" is passed through as given.
                     iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
